@@ -1,0 +1,3 @@
+namespace NuGetMonitor.Annotations { }
+namespace NuGetMonitor.Services { }
+namespace NuGetMonitor.Utilities { }

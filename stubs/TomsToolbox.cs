@@ -1,0 +1,3 @@
+// Stands in for the TomsToolbox packages.
+namespace TomsToolbox.Essentials { }
+namespace TomsToolbox.ObservableCollections { }
